@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace SiteSeeker
+{
+    static class Program
+    {
+        /// <summary>
+        /// Punto di ingresso principale dell'applicazione.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormLingua());
+            Application.Run(new FormPrincipale());
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+
+namespace SiteSeeker
+{
+    /// <summary>
+    /// Regional Yahoo variant; only the display name and search host are overridden here.
+    /// </summary>
+    internal class YahooCanada : Yahoo
+    {
+        public override string Name { get { return "Yahoo Canada"; } }
+        public override string SearchUrl { get { return "http://ca.search.yahoo.com/search?"; } }
+        public override bool ExistLocalization { get { return true; } }
+    }
+}
