@@ -109,5 +109,17 @@ namespace SiteSeeker.Lingue
         public string infoWhereToSearch(){
             return "Point out the search engine you want to use to find the site.\nFor the \"located\" engines (as for instance Google Italia), \nthere is also the possibility to do researches only between \nthe results in the \"local\" language (in the quoted case it \nis Italian) through the option \"Only in the national language\".";
         }
+        public string btnCreateGraphText(){
+            return "Create graph";
+        }
+        public string lblSearchEngineText(){
+            return "Search engine:";
+        }
+        public string chkboxSponsoredSiteText(){
+            return "Only in sponsored sites";
+        }
+        public string lstboxKeyphraseError(){
+            return "There are no searched key phrases yet.";
+        }
     }
 }

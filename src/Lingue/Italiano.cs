@@ -126,5 +126,17 @@ namespace SiteSeeker.Lingue
             "\nrisultati nella lingua \"locale\" ( nel caso citato è l'italiano ) " +
             "\ntramite l'opzione \"Solo nella lingua nazionale\".";
         }
+        public string btnCreateGraphText(){
+            return "Crea grafico";
+        }
+        public string lblSearchEngineText(){
+            return "Motore di ricerca:";
+        }
+        public string chkboxSponsoredSiteText(){
+            return "Solo nei siti sponsorizzati";
+        }
+        public string lstboxKeyphraseError(){
+            return "Non è stata ancora cercata nessuna frase chiave.";
+        }
     }
 }

@@ -1,6 +1,13 @@
 namespace SiteSeeker.Lingue
 {
     /// <summary>
+    /// Una lingua dell'interfaccia: tutti i testi dei form e dei messaggi.
+    /// </summary>
+    public interface Lingua : ILinguaFormPrincipale, ILinguaFormAbout, IHelp, ILinguaFormGrafico
+    {
+    }
+
+    /// <summary>
     /// Interfaccia da implementare in seguito per le label e le stringhe
     /// utilizzate nel form principale.
     /// </summary>

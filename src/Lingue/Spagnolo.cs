@@ -121,5 +121,17 @@ namespace SiteSeeker.Lingue
             "\nsólo entre los resultados en el idioma \"local\" (en este caso " +
             "\nes el italiano) con la opción \"Sólo en la lengua nacional\".";
         }
+        public string btnCreateGraphText(){
+            return "Crear gráfico";
+        }
+        public string lblSearchEngineText(){
+            return "Motor de búsqueda:";
+        }
+        public string chkboxSponsoredSiteText(){
+            return "Sólo en los sitios patrocinados";
+        }
+        public string lstboxKeyphraseError(){
+            return "Todavía no se ha buscado ninguna frase clave.";
+        }
     }
 }
