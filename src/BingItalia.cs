@@ -31,7 +31,7 @@ namespace SiteSeeker
         /// è null. Prima di utilizzare la proprietà si consiglia di
         /// verificare che esistaLocalization sia true.
         /// </summary>
-        public string OnlyInMyLanguageParameter
+        public override string OnlyInMyLanguageParameter
         {
             get
             {

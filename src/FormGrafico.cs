@@ -238,13 +238,16 @@ namespace SiteSeeker
             // Keeps only log entries whose two flag attributes equal the checkbox states, compared
             // case-insensitively with bool.ToString() ("True"/"False"), and whose key, engine and
             // site match exactly. The date is ordered here as text, so entries are sorted again by
-            // real date further down.
+            // real date further down. Entries without a position (sponsored hits, connection
+            // errors) are left out.
             lista_date_posizioni = from ricerca in xDocLog.Descendants("search")
                                    where string.Compare(ricerca.Attribute("insponsors").Value,
-                                                         OnlyNationalLanguage.ToString(), true) == 0
+                                                         OnlySponsoredSites.ToString(), true) == 0
                                    &&
                                          string.Compare(ricerca.Attribute("innationallanguage").Value,
-                                                         OnlySponsoredSites.ToString(), true) == 0
+                                                         OnlyNationalLanguage.ToString(), true) == 0
+                                   &&
+                                         ricerca.Element("position") != null
 
                                    &&
                                          ricerca.Element("key").Value == Key

@@ -228,8 +228,8 @@ namespace SiteSeeker
             #endregion
 
             #region Controllo le ricerche
-            // Loops while at least one search thread reports Running, refreshing the progress bar
-            // every 200 ms.
+            // Loops while at least one search thread is alive, refreshing the progress bar every
+            // 200 ms.
             while (isStoppedAllSearcher())
             {
                 // Se la progressbar non è utilizzabile dal thread, prima la rendo
@@ -247,6 +247,7 @@ namespace SiteSeeker
 
             // This must run before killSearch, which resets the shared result.
             printEsito(start);
+            salvaRicerca(search, siteToSearch, maxPageToSearch);
 
             // Uccide tutti i thread e libera la memoria usata
             searcher = null;
@@ -256,8 +257,8 @@ namespace SiteSeeker
         }
 
         /// <summary>
-        /// Returns false when no threads were created, and true as soon as one thread is in the
-        /// Running state.
+        /// Returns false when no threads were created, and true as soon as one thread is still
+        /// alive (a thread waiting for a page is in WaitSleepJoin, not Running).
         /// </summary>
         private bool isStoppedAllSearcher()
         {
@@ -265,7 +266,7 @@ namespace SiteSeeker
             bool result = false;
             for (int i = 0; i < searcher.Length; i++)
             {
-                if(searcher[i].ThreadState == ThreadState.Running)
+                if(searcher[i].IsAlive)
                 {
                     result = true;
                     break;
@@ -301,6 +302,31 @@ namespace SiteSeeker
                 return;
             }
             MessageBox.Show(lingua.siteFoundMessage(PageSeeker.PosizioneSito.Pagina, PageSeeker.PosizioneSito.Posizione, Math.Round(new TimeSpan(DateTime.Now.Ticks - tempoRicerca).TotalSeconds,3)));
+        }
+
+        // Aggiunge la ricerca appena conclusa al log e ricorda motore e sito nelle preferenze.
+        // Un sito non trovato ha entrambe le posizioni a 0; un errore di connessione tiene -2.
+        private void salvaRicerca(string search, string siteToSearch, int maxPageToSearch)
+        {
+            MotoreDiRicerca motore = getMotoreSelezionato();
+            PosizioneSito posizione = PageSeeker.PosizioneSito;
+            XmlLogger.write(new RisultatoRicerca
+            {
+                SearchEngine = motore.Name,
+                SearchKey = search,
+                Site = siteToSearch,
+                FoundInSponsor = chkboxSponsorizzati.Checked,
+                OnlyInNationalLanguage = motore.ExistLocalization && chkboxOnlyInMyLanguage.Checked,
+                MaxPageToSearch = maxPageToSearch,
+                FoundAtPage = posizione.Pagina,
+                FoundAtPositionInPage = posizione.Pagina == PageSeeker.SITENOTFOUND ? 0 : posizione.Posizione,
+                FoundAtPosition = posizione.Posizione > 0 ? (posizione.Pagina - 1) * MotoreDiRicerca.SITEPERPAGE + posizione.Posizione : 0
+            });
+            Preference preference = new Preference();
+            preference.load();
+            preference.LastSearchEngine = motore.Name;
+            preference.LastSite = siteToSearch;
+            preference.save();
         }
 
         // Si occupa di uccidere i threadSearcher ed il thread principale

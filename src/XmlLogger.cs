@@ -93,9 +93,8 @@ date - [Date] The date in which was made the search
             XmlElement search = xmlDoc.CreateElement("search");
             search.SetAttribute("insponsors", risultato.FoundInSponsor.ToString());
             search.SetAttribute("innationallanguage", risultato.OnlyInNationalLanguage.ToString());
-            // Date is written in the current culture's short format, so entries from different
-            // locales may not parse alike.
-            search.SetAttribute("date", DateTime.Today.ToShortDateString());
+            // Date is always written as day/month/year, whatever the culture, as FormGrafico reads it.
+            search.SetAttribute("date", DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             XmlElement property = xmlDoc.CreateElement("engine");
             property.AppendChild(xmlDoc.CreateTextNode(risultato.SearchEngine));
             search.AppendChild(property);
