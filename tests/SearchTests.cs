@@ -1,0 +1,74 @@
+using System.Net;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace SiteSeeker.Tests
+{
+    public class SearchTests : InTempFolder
+    {
+        /// <summary>
+        /// Runs two PageSeeker threads on one search URL, as FormPrincipale.startSearch does.
+        /// </summary>
+        private static PosizioneSito Cerca(string motoreName, string key, string site, bool sponsor, int pages)
+        {
+            MotoreDiRicerca motore = (MotoreDiRicerca)MotoriDiRicerca.Motori[motoreName];
+            string url = GestioneHTTP.buildUrl(motore.SearchUrl, new[] { motore.SearchKeyParameter + key });
+            PageSeeker[] seekers = new PageSeeker[2];
+            for (int i = 0; i < seekers.Length; i++)
+                seekers[i] = new PageSeeker(url, site, ".*" + Regex.Escape(site) + ".*", i, pages);
+            object parametri = new object[3] { 2, motore, sponsor };
+            Thread[] threads = new Thread[2];
+            for (int i = 0; i < threads.Length; i++)
+            {
+                threads[i] = new Thread(new ParameterizedThreadStart(seekers[i].PageSearch));
+                threads[i].Start(parametri);
+            }
+            foreach (Thread thread in threads)
+                thread.Join();
+            return PageSeeker.PosizioneSito;
+        }
+
+        [Fact]
+        public void SearchAgainstTheStandIn()
+        {
+            using (new StandIn())
+            {
+                PosizioneSito found = Cerca("Yahoo.com", "pizza", "pizzeria-vesuvio.example", false, 10);
+                Assert.Equal(3, found.Pagina);
+                Assert.Equal(4, found.Posizione);
+
+                PosizioneSito sponsored = Cerca("Ask.com", "pizza", "pizza-coupons.example", true, 10);
+                Assert.Equal(1, sponsored.Pagina);
+                Assert.Equal(-2, sponsored.Posizione);
+
+                PosizioneSito notFound = Cerca("Google.com", "pizza", "pizzeria-vesuvio.example", false, 2);
+                Assert.Equal(PageSeeker.SITENOTFOUND, notFound.Pagina);
+            }
+        }
+
+        [Fact]
+        public void ASearchThreadWaitingForAPageStillCounts()
+        {
+            using (FormPrincipale form = new FormPrincipale())
+            {
+                Thread waiting = new Thread(() => Thread.Sleep(1000));
+                waiting.Start();
+                Thread.Sleep(100);
+                typeof(FormPrincipale).GetField("searcher", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(form, new[] { waiting });
+                Assert.True((bool)Call(form, "isStoppedAllSearcher"));
+                waiting.Join();
+                Assert.False((bool)Call(form, "isStoppedAllSearcher"));
+            }
+        }
+
+        [Fact]
+        public void NothingAnsweringIsAConnectionError()
+        {
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + StandIn.FreePort());
+            Assert.Equal(PageSeeker.CONNECTIONERROR, Cerca("Bing.com", "pizza", "example.com", false, 4).Pagina);
+        }
+    }
+}
