@@ -15,9 +15,10 @@ namespace SiteSeeker
         /// </summary>
         public static string makeHttpRequest(string url, string referer, CookieContainer cookies, string userAgent)
         {
+            HttpWebRequest request = null;
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request = (HttpWebRequest)WebRequest.Create(url);
                 request.UserAgent = userAgent;
                 request.Referer = referer;
                 request.CookieContainer = cookies;
@@ -27,6 +28,9 @@ namespace SiteSeeker
             }
             catch (Exception)
             {
+                // Also reached by a search thread that is aborted while it waits: the request is
+                // aborted too, so that it does not keep holding a connection to the server.
+                if (request != null) request.Abort();
                 return null;
             }
         }

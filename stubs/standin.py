@@ -7,11 +7,13 @@ Search results are computed from corpus.txt (lines: language, R for a result or 
 sponsored link, site, title): the entries whose site and title hold every word of the query,
 in file order, ten a page, in the markup that each engine class's tags describe. A language
 parameter keeps only the entries in that language: lr=lang_xx names it, the other engines'
-parameters take it from the host's country.
+parameters take it from the host's country
+(a host without one, www.bing.com, filters nothing).
 
-Usage: python3 stubs/standin.py [PORT]   (default 8080)
+Usage: python3 stubs/standin.py [PORT [DELAY]]   (default 8080; DELAY: seconds to wait before
+each result page, like a slow network, to watch the progress bar or cancel a search)
 """
-import os, sys
+import os, sys, time
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import urlsplit, parse_qs
 
@@ -50,7 +52,6 @@ def language_of(host, query):
         for label in host.split("."):
             if label in COUNTRY_LANGUAGE:
                 return COUNTRY_LANGUAGE[label]
-        return "en"
     return None
 
 
@@ -86,6 +87,7 @@ class StandIn(BaseHTTPRequestHandler):
         else:
             engine = next((e for e in ENGINES if e in host), None)
             if engine:
+                time.sleep(DELAY)
                 status, body, kind = 200, result_page(engine, host, query).encode("utf-8"), "text/html; charset=utf-8"
         self.send_response(status)
         self.send_header("Content-Type", kind)
@@ -96,5 +98,6 @@ class StandIn(BaseHTTPRequestHandler):
 
 if __name__ == "__main__":
     port = int(sys.argv[1]) if len(sys.argv) > 1 else 8080
+    DELAY = float(sys.argv[2]) if len(sys.argv) > 2 else 0
     print("stand-in listening on 127.0.0.1:%d" % port, flush=True)
     ThreadingHTTPServer(("127.0.0.1", port), StandIn).serve_forever()
