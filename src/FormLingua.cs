@@ -19,7 +19,7 @@ namespace SiteSeeker
         // Seleziona l'ultima lingua usata, se il file delle preferenze la contiene
         private void FormLingua_Load(object sender, EventArgs e)
         {
-            lstboxLingue.SelectedIndex = 1;
+            lstboxLingue.SelectedIndex = 1; // English, la lingua predefinita di FormPrincipale
             if (preference.load() && lstboxLingue.Items.Contains(preference.LastLanguage))
                 lstboxLingue.SelectedItem = preference.LastLanguage;
         }
