@@ -17,10 +17,5 @@ namespace SiteSeeker
         public override string SiteStartTag { get { return "<cite>"; } }
         public override string SiteEndTag { get { return "</cite>"; } }
         public override string SponsorSiteStartTag { get { return "<cite>"; } }
-        public override string SponsorSiteEndTag { get { return "</cite>"; } }
-        public override int getIndexNextPage(int currentPage)
-        {
-            return SITEPERPAGE * currentPage + StartIndex;
-        }
-    }
+        public override string SponsorSiteEndTag { get { return "</cite>"; } }    }
 }

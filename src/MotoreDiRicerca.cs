@@ -24,6 +24,12 @@ namespace SiteSeeker
         public abstract string SiteEndTag { get; }
         public abstract string SponsorSiteStartTag { get; }
         public abstract string SponsorSiteEndTag { get; }
-        public abstract int getIndexNextPage(int currentPage);
+        /// <summary>
+        /// Indice del primo risultato della pagina currentPage (contata da 0).
+        /// </summary>
+        public virtual int getIndexNextPage(int currentPage)
+        {
+            return SITEPERPAGE * currentPage + StartIndex;
+        }
     }
 }
