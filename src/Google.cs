@@ -17,5 +17,6 @@ namespace SiteSeeker
         public override string SiteStartTag { get { return "<cite>"; } }
         public override string SiteEndTag { get { return "</cite>"; } }
         public override string SponsorSiteStartTag { get { return "<cite>"; } }
-        public override string SponsorSiteEndTag { get { return "</cite>"; } }    }
+        public override string SponsorSiteEndTag { get { return "</cite>"; } }
+    }
 }

@@ -19,5 +19,6 @@ namespace SiteSeeker
         public override string SiteStartTag { get { return "<span class=\"url\">"; } }
         public override string SiteEndTag { get { return "</span>"; } }
         public override string SponsorSiteStartTag { get { return "<em class=\"ad\">"; } }
-        public override string SponsorSiteEndTag { get { return "</em>"; } }    }
+        public override string SponsorSiteEndTag { get { return "</em>"; } }
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -45,20 +46,21 @@ namespace SiteSeeker.Tests
     }
 
     /// <summary>
-    /// Starts stubs/standin.py on a free port and sends every web request through it.
+    /// Starts stubs/standin.py on a free port, answering after delay seconds, and sends every
+    /// web request through it.
     /// </summary>
     public sealed class StandIn : IDisposable
     {
         private readonly Process server;
         public int Port { get; private set; }
 
-        public StandIn()
+        public StandIn(double delay = 0)
         {
             Port = FreePort();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(folder, "stubs", "standin.py")))
                 folder = Path.GetDirectoryName(folder);
-            server = Process.Start(new ProcessStartInfo("python3", "stubs/standin.py " + Port)
+            server = Process.Start(new ProcessStartInfo("python3", string.Format(CultureInfo.InvariantCulture, "stubs/standin.py {0} {1}", Port, delay))
             {
                 WorkingDirectory = folder,
                 UseShellExecute = false

@@ -1,7 +1,11 @@
+using System;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace SiteSeeker.Tests
@@ -45,6 +49,53 @@ namespace SiteSeeker.Tests
 
                 PosizioneSito notFound = Cerca("Google.com", "pizza", "pizzeria-vesuvio.example", false, 2);
                 Assert.Equal(PageSeeker.SITENOTFOUND, notFound.Pagina);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the form's messages flowing until condition holds, for at most 30 seconds.
+        /// </summary>
+        private static void Attendi(Func<bool> condition)
+        {
+            DateTime limit = DateTime.Now.AddSeconds(30);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < limit, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        [Fact]
+        public void CancelStopsTheSearchAndTheNextSearchFinishes()
+        {
+            using (new StandIn(0.3))
+            using (FormPrincipale form = new FormPrincipale())
+            {
+                form.Show();
+                Button search = (Button)Field(form, "btnSearch"), cancel = (Button)Field(form, "btnCancel");
+                TextBox site = (TextBox)Field(form, "txtboxSiteToSearch"), pages = (TextBox)Field(form, "txtboxMaxPageToSearch");
+                ((ListBox)Field(form, "listboxMotoriDiRicerca")).SelectedItem = "Bing.com";
+                ((TextBox)Field(form, "txtboxSearchKey")).Text = "pizza";
+                site.Text = "nowhere.example";
+                pages.Text = "100";
+                search.PerformClick();
+                Attendi(() => PageSeeker.PagineAnalizzate > 0);
+                cancel.PerformClick();
+                Assert.True(search.Enabled);
+                Assert.False(cancel.Enabled);
+
+                site.Text = "pizzeria-vesuvio.example";
+                pages.Text = "10";
+                search.PerformClick();
+                Form esito = null;
+                Attendi(() => (esito = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form)) != null);
+                esito.Invoke(new Action(esito.Close));
+                Attendi(() => search.Enabled);
+                XElement entry = XDocument.Load("log.xml").Descendants("search").Single();
+                Assert.Equal("pizzeria-vesuvio.example", entry.Element("site").Value);
+                Assert.Equal("3", entry.Element("page").Value);
+                Assert.Equal("4", entry.Element("positioninpage").Value);
             }
         }
 

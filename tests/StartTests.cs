@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SiteSeeker.Lingue;
 using Xunit;
@@ -39,6 +41,53 @@ namespace SiteSeeker.Tests
             Assert.Equal("Français", preference.LastLanguage);
             Assert.Equal("Bing.com", preference.LastSearchEngine);
             FormPrincipale.lingua = new Inglese();
+        }
+
+        [Fact]
+        public void AboutShowsThePickedLanguageAndTheVersion()
+        {
+            using (FormLingua lingua = new FormLingua())
+            {
+                lingua.Show();
+                ((ListBox)Field(lingua, "lstboxLingue")).SelectedItem = "Español";
+                ((Button)Field(lingua, "btnOk")).PerformClick();
+            }
+            using (FormPrincipale form = new FormPrincipale())
+            {
+                form.Show();
+                ((ToolStripMenuItem)Field(form, "informazioniSuToolStripMenuItem1")).PerformClick();
+                using (FormAbout about = Application.OpenForms.OfType<FormAbout>().Single())
+                {
+                    Assert.Equal("Autor:", ((Label)Field(about, "lblAutore")).Text);
+                    Assert.Equal("Versión:", ((Label)Field(about, "lblVersione")).Text);
+                    Assert.Equal("Licencia:", ((Label)Field(about, "lblLicenza")).Text);
+                    // Application.ProductVersion as the program sees it, from its own assembly.
+                    Assert.Equal(typeof(FormAbout).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion,
+                        ((Label)Field(about, "lblVersioneValue")).Text);
+                }
+            }
+            FormPrincipale.lingua = new Inglese();
+        }
+
+        [Fact]
+        public void ResetGivesBackEmptyFieldsTenPagesAndTheFirstEngine()
+        {
+            using (FormPrincipale form = new FormPrincipale())
+            {
+                form.Show();
+                TextBox key = (TextBox)Field(form, "txtboxSearchKey"), site = (TextBox)Field(form, "txtboxSiteToSearch"),
+                    pages = (TextBox)Field(form, "txtboxMaxPageToSearch");
+                ListBox motori = (ListBox)Field(form, "listboxMotoriDiRicerca");
+                key.Text = "pizza";
+                site.Text = "example.com";
+                pages.Text = "55";
+                motori.SelectedItem = "Yahoo.com";
+                ((Button)Field(form, "btnReset")).PerformClick();
+                Assert.Equal("", key.Text);
+                Assert.Equal("", site.Text);
+                Assert.Equal("10", pages.Text);
+                Assert.Equal(0, motori.SelectedIndex);
+            }
         }
 
         [Fact]
