@@ -81,7 +81,7 @@ namespace SiteSeeker
             bool isAggiornato = true;
             try
             {
-                UltimaVersione = GestioneHTTP.makeHttpRequest(UrlSito + FileUltimaVersione, null, null, "Anemolif");
+                UltimaVersione = GestioneHTTP.makeHttpRequest(UrlSito + FileUltimaVersione, null, null, "Anemolif").Trim();
 
                 isAggiornato = confrontoVersioni(UltimaVersione, Application.ProductVersion) <= 0 ? true : false;
             }
@@ -106,7 +106,8 @@ namespace SiteSeeker
         /// <summary>
         /// Confronta due versioni e restituisce 1 se la versioneAggiornata
         /// è la più recente, -1 se la versioneAttuale è la più recente,
-        /// 0 se le due versioni sono uguali.
+        /// 0 se le due versioni sono uguali. Una parte che manca alla
+        /// versioneAggiornata vale 0.
         /// </summary>
         /// <param name="versioneAggiornata">versione più recente.</param>
         /// <param name="versioneAttuale">versione attuale.</param>
@@ -121,12 +122,13 @@ namespace SiteSeeker
 
             for (int i = 0; i < attuale.Length; i++)
             {
-                if (int.Parse(aggiornata[i]) > int.Parse(attuale[i]))
+                int parteAggiornata = i < aggiornata.Length ? int.Parse(aggiornata[i]) : 0;
+                if (parteAggiornata > int.Parse(attuale[i]))
                 {
                     risultato = 1;
                     break;
                 }
-                else if (int.Parse(aggiornata[i]) < int.Parse(attuale[i]))
+                else if (parteAggiornata < int.Parse(attuale[i]))
                 {
                     risultato = -1;
                     break;

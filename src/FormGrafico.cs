@@ -329,7 +329,7 @@ namespace SiteSeeker
             Pane.YAxis.MajorGrid.IsVisible = true;
             //Scala il grafico e lo visualizza
             Pane.XAxis.Scale.SetupScaleData(Pane, Pane.XAxis);
-            Pane.XAxis.Scale.SetupScaleData(Pane, Pane.YAxis);
+            Pane.YAxis.Scale.SetupScaleData(Pane, Pane.YAxis);
             Graph.RestoreScale(Pane);
         }
 

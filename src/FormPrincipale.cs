@@ -251,8 +251,7 @@ namespace SiteSeeker
 
             // Uccide tutti i thread e libera la memoria usata
             searcher = null;
-            // killSearch aborts mainThread, the thread running this method, so it has to be the
-            // last call.
+            // killSearch, run on mainThread itself, does not abort it: this method then ends.
             killSearch();
         }
 
@@ -352,7 +351,9 @@ namespace SiteSeeker
                 this.Invoke(e, new object[1] { true });
             }
             else changeButtonState(true);
-            mainThread.Abort();
+            // Called on mainThread at the end of startSearch, aborting it here would stop
+            // killSearch before killAllSearcher.
+            if (Thread.CurrentThread != mainThread) mainThread.Abort();
             killAllSearcher();
             GC.Collect();
         }

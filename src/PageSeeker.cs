@@ -24,6 +24,7 @@ namespace SiteSeeker
        
         private static PosizioneSito posizioneSito;
         private static int pagineAnalizzate = 0;
+        private static readonly object lockPosizione = new object();
         private string searchUrl,siteToSearch;
         private int threadNumber, maxPageToSearch;
         private string expressionToSearchInPage;
@@ -40,14 +41,14 @@ namespace SiteSeeker
 
         public string SearchUrl
         {
-            get;
-            set;
+            get { return searchUrl; }
+            set { searchUrl = value; }
         }
 
         public string SiteToSearch
         {
-            get;
-            set;
+            get { return siteToSearch; }
+            set { siteToSearch = value; }
         }
 
         public int ThreadNumber
@@ -74,8 +75,8 @@ namespace SiteSeeker
 
         public string ExpressionToSearchInPage
         {
-            get;
-            set;
+            get { return expressionToSearchInPage; }
+            set { expressionToSearchInPage = value; }
         }
 
         public PageSeeker(string searchUrl, string siteToSearch, string expressionToSearchInPage, int maxPageToSearch)
@@ -166,15 +167,18 @@ namespace SiteSeeker
                         while (true)
                         {
                             tagStartPos = result.IndexOf(motoreSelezionato.SponsorSiteStartTag);
-                            match = Regex.Match(result, motoreSelezionato.SponsorSiteEndTag);
+                            // The end tag is searched from the start tag on, so an end tag earlier
+                            // in the page is skipped.
+                            match = new Regex(motoreSelezionato.SponsorSiteEndTag).Match(result, Math.Max(tagStartPos, 0));
                             tagEndPos = match.Index;
-                            // A failed Regex.Match has Index 0, so <= 0 covers both a missing
-                            // start tag and a missing end tag.
-                            if (tagStartPos <= 0 || tagEndPos <= 0) break;
+                            if (tagStartPos < 0 || !match.Success) break;
                             siteText = result.Substring(tagStartPos, tagEndPos - tagStartPos);
                             // Tags are stripped so the pattern sees only the entry's visible text.
                             if (isFound(Regex.Replace(siteText, @"<.*?>", ""), expressionToSearchInPage))
                             {
+                                // The lock keeps another thread from writing between this check
+                                // and the writes, so page and position come from one match.
+                                lock (lockPosizione)
                                 if (PageSeeker.PosizioneSito.Pagina == -1 || i + 1 < PageSeeker.PosizioneSito.Pagina)
                                 {
                                     PageSeeker.PosizioneSito.Pagina = i + 1;
@@ -213,14 +217,15 @@ namespace SiteSeeker
                         while (true)
                         {
                             tagStartPos = result.IndexOf(motoreSelezionato.SiteStartTag);
-                            match = Regex.Match(result, motoreSelezionato.SiteEndTag);
+                            match = new Regex(motoreSelezionato.SiteEndTag).Match(result, Math.Max(tagStartPos, 0));
                             tagEndPos = match.Index;
                             // An end tag before the start tag would give Substring a negative
                             // length, which throws.
-                            if (tagStartPos <= 0 || tagEndPos <= 0 || tagEndPos - tagStartPos <= 0) break;
+                            if (tagStartPos < 0 || !match.Success || tagEndPos - tagStartPos <= 0) break;
                             siteText = result.Substring(tagStartPos, tagEndPos - tagStartPos);
                             if (isFound(Regex.Replace(siteText, @"<.*?>", ""), expressionToSearchInPage))
                             {
+                                lock (lockPosizione)
                                 if (PageSeeker.PosizioneSito.Pagina == -1 || i + 1 < PageSeeker.PosizioneSito.Pagina)
                                 {
                                     PageSeeker.PosizioneSito.Pagina = i + 1;

@@ -65,7 +65,8 @@ def result_page(engine, host, query):
     page = page_of(query)
     shown = results[page * 10:page * 10 + 10]
     ads = "".join(sponsor.format(site=e[2]) for e in found if e[1] == "S")
-    body = ('<div id="ads"><ul>' + ads + '</ul></div>' + start +
+    body = ('<div id="top"><span class="logo">' + engine + '</span></div>' +
+            '<div id="ads"><ul>' + ads + '</ul></div>' + start +
             "".join(item.format(site=e[2], title=e[3]) for e in shown) + end + str(page + 1) + "</div>")
     return "<html><body>" + body + "</body></html>"
 

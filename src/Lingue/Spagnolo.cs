@@ -83,8 +83,8 @@ namespace SiteSeeker.Lingue
         }
         public string siteFoundInSponsorsMessage(int page, int position, double executionTimeInSeconds){
             return "Tu sitio ha sido encontrado a la página " + page + " en" +
-                " posición " + position + " in the sponsored" +
-                " links.\n\nTiempo de ejecución: " + executionTimeInSeconds +
+                " posición " + position + " en los enlaces" +
+                " esponsorizados.\n\nTiempo de ejecución: " + executionTimeInSeconds +
                 " segundo";
         }
         public string siteFoundMessage(int page, int position, double executionTimeInSeconds){
