@@ -230,7 +230,7 @@ namespace SiteSeeker
             #region Controllo le ricerche
             // Loops while at least one search thread is alive, refreshing the progress bar every
             // 200 ms.
-            while (isStoppedAllSearcher())
+            while (isAnySearcherAlive())
             {
                 // Se la progressbar non è utilizzabile dal thread, prima la rendo
                 // utilizzabile
@@ -259,7 +259,7 @@ namespace SiteSeeker
         /// Returns false when no threads were created, and true as soon as one thread is still
         /// alive (a thread waiting for a page is in WaitSleepJoin, not Running).
         /// </summary>
-        private bool isStoppedAllSearcher()
+        private bool isAnySearcherAlive()
         {
             if (searcher == null) return false;
             bool result = false;

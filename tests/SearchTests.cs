@@ -109,9 +109,9 @@ namespace SiteSeeker.Tests
                 Thread.Sleep(100);
                 typeof(FormPrincipale).GetField("searcher", BindingFlags.NonPublic | BindingFlags.Instance)
                     .SetValue(form, new[] { waiting });
-                Assert.True((bool)Call(form, "isStoppedAllSearcher"));
+                Assert.True((bool)Call(form, "isAnySearcherAlive"));
                 waiting.Join();
-                Assert.False((bool)Call(form, "isStoppedAllSearcher"));
+                Assert.False((bool)Call(form, "isAnySearcherAlive"));
             }
         }
 
