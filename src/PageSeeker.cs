@@ -103,7 +103,7 @@ namespace SiteSeeker
             this.expressionToSearchInPage = expressionToSearchInPage;
             this.threadNumber = threadNumber;
             this.maxPageToSearch = maxPageToSearch;
-            posizioneSito =  new PosizioneSito(-1,-1);
+            posizioneSito =  new PosizioneSito(SITENOTFOUND, SITENOTFOUND);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace SiteSeeker
         /// </summary>
         public static void resetData()
         {
-            posizioneSito.Pagina =  -1;
-            posizioneSito.Posizione = -1;
+            posizioneSito.Pagina = SITENOTFOUND;
+            posizioneSito.Posizione = SITENOTFOUND;
             Interlocked.Exchange(ref pagineAnalizzate, 0);
         }
 
@@ -141,7 +141,7 @@ namespace SiteSeeker
             bool cercaSponsor = bool.Parse(((object[])parametri)[2].ToString());
             // Keep going only while nothing was found or the match sits on a later page than this
             // one. A connection error (-2) also stops every thread here.
-            while (i < this.maxPageToSearch && (PosizioneSito.Pagina == -1 || i + 1 < PosizioneSito.Pagina))
+            while (i < this.maxPageToSearch && (PosizioneSito.Pagina == SITENOTFOUND || i + 1 < PosizioneSito.Pagina))
             {
                 searchIn = GestioneHTTP.makeHttpRequest(searchUrl +'&'+ motoreSelezionato.PageParameter + motoreSelezionato.getIndexNextPage(i), null, null, USERAGENT);
                 // This is counted before the null check, so a failed fetch still advances the
@@ -179,7 +179,7 @@ namespace SiteSeeker
                                 // The lock keeps another thread from writing between this check
                                 // and the writes, so page and position come from one match.
                                 lock (lockPosizione)
-                                if (PageSeeker.PosizioneSito.Pagina == -1 || i + 1 < PageSeeker.PosizioneSito.Pagina)
+                                if (PageSeeker.PosizioneSito.Pagina == SITENOTFOUND || i + 1 < PageSeeker.PosizioneSito.Pagina)
                                 {
                                     PageSeeker.PosizioneSito.Pagina = i + 1;
                                     // Sponsored positions are stored negative, so the third
@@ -226,7 +226,7 @@ namespace SiteSeeker
                             if (isFound(Regex.Replace(siteText, @"<.*?>", ""), expressionToSearchInPage))
                             {
                                 lock (lockPosizione)
-                                if (PageSeeker.PosizioneSito.Pagina == -1 || i + 1 < PageSeeker.PosizioneSito.Pagina)
+                                if (PageSeeker.PosizioneSito.Pagina == SITENOTFOUND || i + 1 < PageSeeker.PosizioneSito.Pagina)
                                 {
                                     PageSeeker.PosizioneSito.Pagina = i + 1;
                                     PageSeeker.PosizioneSito.Posizione = posInSearchEngine;

@@ -118,7 +118,7 @@ date - [Date] The date in which was made the search
                     property.AppendChild(xmlDoc.CreateTextNode("In sponsor"));
             }
             else
-                if(risultato.FoundAtPage == -2)
+                if(risultato.FoundAtPage == PageSeeker.CONNECTIONERROR)
                     property.AppendChild(xmlDoc.CreateTextNode("Connection error"));
                 else
                     property.AppendChild(xmlDoc.CreateTextNode("False"));

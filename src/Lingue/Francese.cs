@@ -89,7 +89,7 @@ namespace SiteSeeker.Lingue
         public string siteFoundMessage(int page, int position, double executionTimeInSeconds){
             return "Votre site a été trouvé à la page " + page + " en" +
                 " position " + position + ".\nVotre site se trouve donc" +
-                " à la position " + (((page - 1) * 10) + position) +
+                " à la position " + (((page - 1) * MotoreDiRicerca.SITEPERPAGE) + position) +
                 ".\n\nTemps d'exécution : " + executionTimeInSeconds +
                 " secondes";
         }

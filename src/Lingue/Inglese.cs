@@ -85,7 +85,7 @@ namespace SiteSeeker.Lingue
         {
             return "Your site has been found at page " + page + " in position " +
                 position + ".\nYour site is found, therefore, at position " +
-                (((page - 1) * 10) + position) + ".\n\nExecution time: " + executionTimeInSeconds +
+                (((page - 1) * MotoreDiRicerca.SITEPERPAGE) + position) + ".\n\nExecution time: " + executionTimeInSeconds +
                 " seconds";
         }
         public string searchKeyError(){

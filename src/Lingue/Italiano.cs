@@ -93,7 +93,7 @@ namespace SiteSeeker.Lingue
         {
             return "Il tuo sito è stato trovato alla pagina " + page + " in posizione " +
                 position + ".\r\nIl tuo sito si trova, quindi, alla posizione " +
-                (((page - 1) * 10) + position) + ".\r\n\r\nTempo di esecuzione: " + executionTimeInSeconds +
+                (((page - 1) * MotoreDiRicerca.SITEPERPAGE) + position) + ".\r\n\r\nTempo di esecuzione: " + executionTimeInSeconds +
                 " secondi";
         }
         public string searchKeyError()

@@ -90,7 +90,7 @@ namespace SiteSeeker.Lingue
         public string siteFoundMessage(int page, int position, double executionTimeInSeconds){
             return "Tu sitio ha sido encontrado a la página " + page + " en" +
                 " posición " + position + ".\nTu sitio se encuentra, por lo" +
-                " tanto, a la posición " + (((page - 1) * 10) + position) +
+                " tanto, a la posición " + (((page - 1) * MotoreDiRicerca.SITEPERPAGE) + position) +
                 ".\n\nTiempo de ejecución: " + executionTimeInSeconds +
                 " segundo";
         }
