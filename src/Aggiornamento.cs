@@ -83,7 +83,7 @@ namespace SiteSeeker
             {
                 UltimaVersione = GestioneHTTP.makeHttpRequest(UrlSito + FileUltimaVersione, null, null, "Anemolif").Trim();
 
-                isAggiornato = confrontoVersioni(UltimaVersione, Application.ProductVersion) <= 0 ? true : false;
+                isAggiornato = confrontoVersioni(UltimaVersione, Application.ProductVersion) <= 0;
             }
             catch (NullReferenceException)
             {

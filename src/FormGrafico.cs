@@ -67,7 +67,6 @@ namespace SiteSeeker
             if (lstboxKeyphrase.Items != null && lstboxKeyphrase.Items.Count > 0)
                 lstboxKeyphrase.SelectedIndex = 0;
 
-            MotoriDiRicerca motori = MotoriDiRicerca.Motori;
             List<MotoreDiRicerca> lista_motori = MotoriDiRicerca.getLista(true);
 
             for (int cnt = 0; cnt < lista_motori.Count; cnt++)
@@ -96,7 +95,6 @@ namespace SiteSeeker
 
         private void btnCreateGraph_Click(object sender, EventArgs e)
         {
-            //UC 01 - CreaGraficoPosizioneSiti
             if (verificaDati())
                 creaGrafico(lstboxKeyphrase.SelectedItem.ToString(),
                             listboxMotoriDiRicerca.SelectedItem.ToString(),

@@ -114,7 +114,6 @@ namespace SiteSeeker
             Control.CheckForIllegalCrossThreadCalls = false;
             this.Text = Application.ProductName + " " + Application.ProductVersion;
             #region Carica lista dei motori di ricerca
-            MotoriDiRicerca motori = MotoriDiRicerca.Motori;
             List<MotoreDiRicerca> lista = MotoriDiRicerca.getLista(true);
             for (int i = 0; i < lista.Count; i++)
             {
@@ -342,7 +341,7 @@ namespace SiteSeeker
             if (progbarElaborazione.InvokeRequired)
             {
                 d = new SetValueCallback(progbarElaborazioneSetValue);
-                this.Invoke(d, new object[1] { 0 }); ;
+                this.Invoke(d, new object[1] { 0 });
             }
             else progbarElaborazione.Value = 0;
             if (btnSearch.InvokeRequired)
